@@ -19,11 +19,10 @@ namespace Agilent.SA.Application.ResourceCatalog
 	#endregion
 
 
-	[GeneratedCode("ResxKeyConstantGenerator", "1.0.0.0") ]
 	[Obfuscation( Feature = "renaming", Exclude = true ) ]
 	public static partial class SoftpanelResources
 	{
-		public static class Methods
+		public static partial class Methods
 		{
 			public static string PresetEqualsOff()
 			{

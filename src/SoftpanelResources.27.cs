@@ -1,6 +1,5 @@
 namespace Agilent.SA.Application.ResourceCatalog
 {
-    using Agilent.MXA.Application.ResourceManagement;
     using System;
 
     public static partial class SoftpanelResources

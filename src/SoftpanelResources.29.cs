@@ -5,7 +5,6 @@ namespace Agilent.SA.Application.ResourceCatalog
     using System.Diagnostics.CodeAnalysis;
     using System.Reflection;
 
-    [GeneratedCode("ResxKeyConstantGenerator", "1.0.0.0")]
     [Obfuscation(Feature = "renaming", Exclude = true)]
     public static partial class SoftpanelResources
     {

@@ -2,7 +2,6 @@ namespace Agilent.SA.Application.ResourceCatalog {
     /// <summary>
     ///   A strongly-typed resource class, for looking up localized strings, etc.
     /// </summary>
-    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("ResxKeyConstantGenerator", "1.0.0.0")]
     [global::System.Reflection.Obfuscation(Feature="renaming",Exclude=true)]
     public static partial class SoftpanelResources {
         
